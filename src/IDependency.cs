@@ -1,0 +1,3 @@
+namespace DORDEBEX_Core;
+
+public interface IDependency;

@@ -1,0 +1,3 @@
+namespace DORDEBEX_Core.BaseRepository;
+
+public interface IRepository<TEntity>;

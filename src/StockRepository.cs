@@ -1,0 +1,3 @@
+namespace JalraVo;
+
+public record StockRepository(IStockInfoDetailRepository StockInfoDetailRepository, IStockInfoRepository StockInfoRepository) : IStockRepository;

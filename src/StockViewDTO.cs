@@ -1,0 +1,3 @@
+namespace DORDEBEX_DTO.Stock;
+
+public record StockViewDTO(string PalletCode, string LocationCode);
